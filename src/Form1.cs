@@ -186,8 +186,6 @@ namespace SimpleSlideShow
 
         private void buttonFilter_Click(object sender, EventArgs e)
         {
-            bool compline = true;
-
             if (!checkBoxJPEG.Checked)
             {
                 int i;
@@ -195,7 +193,7 @@ namespace SimpleSlideShow
                 {
                     // Filtering only removes entries; checking a box again does not bring them
                     // back.
-                    if (listBoxFile.Items[i].ToString().EndsWith(".jpg", StringComparison.OrdinalIgnoreCase) == compline)
+                    if (listBoxFile.Items[i].ToString().EndsWith(".jpg", StringComparison.OrdinalIgnoreCase))
                     {
                         listBoxFile.Items.RemoveAt(i);
                         i -= 1;
@@ -208,7 +206,7 @@ namespace SimpleSlideShow
                 int i;
                 for (i = 0; i <= listBoxFile.Items.Count - 1; i++)
                 {
-                    if (listBoxFile.Items[i].ToString().EndsWith(".png", StringComparison.OrdinalIgnoreCase) == compline)
+                    if (listBoxFile.Items[i].ToString().EndsWith(".png", StringComparison.OrdinalIgnoreCase))
                     {
                         listBoxFile.Items.RemoveAt(i);
                         i -= 1;
@@ -221,7 +219,7 @@ namespace SimpleSlideShow
                 int i;
                 for (i = 0; i <= listBoxFile.Items.Count - 1; i++)
                 {
-                    if (listBoxFile.Items[i].ToString().EndsWith(".gif", StringComparison.OrdinalIgnoreCase) == compline)
+                    if (listBoxFile.Items[i].ToString().EndsWith(".gif", StringComparison.OrdinalIgnoreCase))
                     {
                         listBoxFile.Items.RemoveAt(i);
                         i -= 1;
@@ -234,7 +232,7 @@ namespace SimpleSlideShow
                 int i;
                 for (i = 0; i <= listBoxFile.Items.Count - 1; i++)
                 {
-                    if (listBoxFile.Items[i].ToString().EndsWith(".bmp", StringComparison.OrdinalIgnoreCase) == compline)
+                    if (listBoxFile.Items[i].ToString().EndsWith(".bmp", StringComparison.OrdinalIgnoreCase))
                     {
                         listBoxFile.Items.RemoveAt(i);
                         i -= 1;
@@ -247,7 +245,7 @@ namespace SimpleSlideShow
                 int i;
                 for (i = 0; i <= listBoxFile.Items.Count - 1; i++)
                 {
-                    if (listBoxFile.Items[i].ToString().EndsWith(".tif", StringComparison.OrdinalIgnoreCase) == compline)
+                    if (listBoxFile.Items[i].ToString().EndsWith(".tif", StringComparison.OrdinalIgnoreCase))
                     {
                         listBoxFile.Items.RemoveAt(i);
                         i -= 1;

@@ -111,7 +111,6 @@ namespace SimpleSlideShow
 
         private void timerImage_Tick(object sender, EventArgs e)
         {
-            int i;
             int filecount;
             filecount = listBoxFile.Items.Count - 1;
 
@@ -129,9 +128,7 @@ namespace SimpleSlideShow
             }
             else
             {
-                i = listBoxFile.SelectedIndex + 1;
-
-                listBoxFile.SelectedIndex = i;
+                listBoxFile.SelectedIndex = listBoxFile.SelectedIndex + 1;
             }
 
         }

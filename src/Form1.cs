@@ -18,7 +18,7 @@ namespace SimpleSlideShow
             {
                 int i;
                 // Count taken before adding, to tell whether the list was empty.
-                int bckupFileCount = listBoxFile.Items.Count;
+                int previousFileCount = listBoxFile.Items.Count;
 
                 //画像ファイル名をListBoxに全て格納
                 listBoxFile.Items.Add(openFileDialogImage.FileName);
@@ -44,7 +44,7 @@ namespace SimpleSlideShow
                     {
                         // Select the first file only when the list was empty before, so the first
                         // picture appears at once and an existing selection is kept.
-                        if (bckupFileCount == 0)
+                        if (previousFileCount == 0)
                         {
                             listBoxFile.SelectedIndex = 0;
                         }
@@ -67,9 +67,9 @@ namespace SimpleSlideShow
                 int i;
                 String[] sFilePath;
                 String folder;
-                int bckFileCount;
+                int previousFileCount;
 
-                bckFileCount = listBoxFile.Items.Count;
+                previousFileCount = listBoxFile.Items.Count;
 
                 folder = folderBrowserDialogImage.SelectedPath;
 
@@ -92,7 +92,7 @@ namespace SimpleSlideShow
 
                     if (listBoxFile.Items.Count != 0)
                     {
-                        if (bckFileCount == 0)
+                        if (previousFileCount == 0)
                         {
                             listBoxFile.SelectedIndex = 0;
                         }

@@ -83,7 +83,7 @@ namespace SimpleSlideShow
             // 
             // folderBrowserDialogImage
             // 
-            this.folderBrowserDialogImage.HelpRequest += new System.EventHandler(this.folderBrowserDialog1_HelpRequest);
+            this.folderBrowserDialogImage.HelpRequest += new System.EventHandler(this.folderBrowserDialogImage_HelpRequest);
             // 
             // listBoxFile
             // 

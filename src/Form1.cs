@@ -55,7 +55,7 @@ namespace SimpleSlideShow
             }
         }
 
-        private void folderBrowserDialog1_HelpRequest(object sender, EventArgs e)
+        private void folderBrowserDialogImage_HelpRequest(object sender, EventArgs e)
         {
 
         }
